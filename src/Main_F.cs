@@ -203,6 +203,16 @@ namespace SE_MON145_IP_Config
 
 		}//end FindModules()
 
+		/// <summary>
+		/// Runs on adam_list_Thread. adamList holds the modules that answered within 1000 ms, in
+		/// the order they answered, and B_GETADAM_SUCCESS is set only when at least one answered.
+		/// </summary>
+		public static void Get_Adams()
+		{
+			adamList = AdamSocket.ListAdams(1000);
+			B_GETADAM_SUCCESS = adamList.Count > 0;
+		}//end Get_Adams
+
 		static bool B_RESET_ERROR = false;
 		static string S_RESET_ERROR = "";
 

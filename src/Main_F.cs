@@ -1262,6 +1262,7 @@ namespace SE_MON145_IP_Config
 
 			AdamInformation adam;
 			adam = (AdamInformation)adamList[listView1.FocusedItem.Index];
+			m_szIP = adam.IP[0] + "." + adam.IP[1] + "." + adam.IP[2] + "." + adam.IP[3];
 			if (adam.DeviceName == "SE-135" || adam.DeviceName == "SE-145")
 			{
 				if (adam.DeviceName == "SE-135")
@@ -1280,8 +1281,6 @@ namespace SE_MON145_IP_Config
 					A_GB.Left = margin;
 					A_GB.Text = "Channel A";
 				}
-
-				m_szIP = adam.IP[0] + "." + adam.IP[1] + "." + adam.IP[2] + "." + adam.IP[3];
 
 				// Allow for more than 1 attempt to connect to the module
 				bool B_CONNECT_TO_MODULE;

@@ -1227,11 +1227,14 @@ namespace SE_MON145_IP_Config
 				reset_Thread.Abort();
 			reset_Thread = new System.Threading.Thread(new ThreadStart(Remote_Reset));
 			// Power_B is disabled during a reset, and Remote_Reset_B is disabled during a power
-			// change, so only one of the two runs at a time.
+			// change, so only one of the two runs at a time. Read_Timer stops while the reset
+			// thread uses adamModbus, and starts again unless Disconnect ran meanwhile.
 			Power_B.Enabled = false;
+			Read_Timer.Enabled = false;
 			reset_Thread.Start();
 			while (reset_Thread.IsAlive)
 				System.Windows.Forms.Application.DoEvents();
+			Read_Timer.Enabled = Monitor_P.Visible;
 			Power_B.Enabled = true;
 			if (B_RESET_ERROR)
 			{

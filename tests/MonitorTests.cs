@@ -84,8 +84,12 @@ namespace SE_MON145_IP_Config.Tests
 		{
 			Monitor(0);
 			Log();
+			string reads = Text("success_count_L");
 			Click("Remote_Reset_B");
 			Assert.Equal("SE-145 " + Address(0) + ": coil 18 = 1\nSE-145 " + Address(0) + ": coil 18 = 0\n", Log());
+			// No read shares the socket with the reset, and reading goes on after it.
+			Assert.Equal(reads, Text("success_count_L"));
+			Until(() => Text("success_count_L") != reads);
 		}
 
 		[Fact]

@@ -688,6 +688,28 @@ namespace SE_MON145_IP_Config
 		{
 			AdamInformation adam = (AdamInformation)adamList[i_index];
 
+			// KeyUp clamps a box only once three digits are typed, so a box may still be empty or
+			// hold more than 255. Nothing is changed then.
+			byte b_box;
+			foreach (TextBox box in new TextBox[] { ip0, ip1, ip2, ip3, sm0, sm1, sm2, sm3, g0, g1, g2, g3 })
+			{
+				if (!byte.TryParse(box.Text, out b_box))
+				{
+					Message msg = new Message("Enter a number from 0 to 255 in each box.", "Change Error", i_message_top, i_message_left);
+					msg.Show();
+					return;
+				}//end if
+			}//end foreach
+			foreach (char c in change_description_E.Text)
+			{
+				if (c > 255)
+				{
+					Message msg = new Message("The description cannot hold \"" + c + "\".", "Change Error", i_message_top, i_message_left);
+					msg.Show();
+					return;
+				}//end if
+			}//end foreach
+
 			if (B_TEST_SYSTEM)
 			{
 				byte[] name = new byte[6];
@@ -716,7 +738,7 @@ namespace SE_MON145_IP_Config
 
 			// The description goes out as a fixed 121-byte buffer with unused bytes left zero.
 			// MaxLength 120 keeps every index inside it and leaves at least one trailing zero.
-			// Convert.ToByte throws for a character above 255.
+			// Every character is 255 or below, as checked above.
 			byte[] des = new byte[121];
 			int j;
 			for (j = 0; j < change_description_E.Text.Length; j++)
@@ -726,8 +748,7 @@ namespace SE_MON145_IP_Config
 			adam.SetDescription(des, 0, 121);	
 
 			byte[] ip_bytes = new byte[4];
-			// Convert.ToByte throws on an empty box or a value over 255. KeyUp clamps only once
-			// three digits are typed.
+			// Each box holds 0-255, as checked above.
 			ip_bytes[0] = Convert.ToByte(ip0.Text);
 			ip_bytes[1] = Convert.ToByte(ip1.Text);
 			ip_bytes[2] = Convert.ToByte(ip2.Text);
@@ -780,8 +801,11 @@ namespace SE_MON145_IP_Config
 			}
 			else
 			{
+				// Status_L sits on the hidden Scan_P, so the message window tells the user.
 				Status_L.Text = "Status : Invalid IP Address!";
 				Status_L.Left = listView1.ClientSize.Width / 2 - (Status_L.Width / 2);
+				Message msg = new Message("Invalid IP Address!", "Change Error", i_message_top, i_message_left);
+				msg.Show();
 			}
 
 		}//end Change_B_Click

@@ -70,9 +70,18 @@ namespace SE_MON145_IP_Config.Tests
 		}
 
 		[Fact]
-		public void Change_to_a_public_address_sends_nothing()
+		public void Change_with_an_empty_box_a_wide_character_or_a_public_address_sends_nothing()
 		{
-			Type("8.8.8.8", "255.255.255.0", "192.168.7.1", "Line 4 feeder");
+			Type("10.1.2.3", "255.255.255.", "10.0.0.1", "Line 4 feeder");
+			Click("Change_B");
+			Assert.Equal("Enter a number from 0 to 255 in each box.", Message());
+			Assert.True(Find<Panel>("Change_P").Visible);
+			Find<TextBox>("sm3").Text = "0";
+			Find<TextBox>("change_description_E").Text = "Line 4 \u2013 feeder";
+			Click("Change_B");
+			Assert.Equal("The description cannot hold \"\u2013\".", Message());
+			Find<TextBox>("change_description_E").Text = "Line 4 feeder";
+			Find<TextBox>("ip0").Text = "8";
 			Click("Change_B");
 			Assert.Equal("Status : Invalid IP Address!", Text("Status_L"));
 			Thread.Sleep(500);

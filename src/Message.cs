@@ -27,7 +27,7 @@ namespace SE_MON145_IP_Config
             message_text_L.Left = 2;
             message_text_L.Width = ClientSize.Width - 4;
             message_text_L.Text = main_text;
-            OK_B.Left = (Width - OK_B.Width) / 2;
+            OK_B.Left = (ClientSize.Width - OK_B.Width) / 2;
         }
 
         private void OK_B_Click(object sender, EventArgs e)

@@ -261,68 +261,74 @@ namespace SE_MON145_IP_Config
 			AdamSocket adam_ = new AdamSocket();
 			adam_.SetTimeout(1000, 1000, 1000);
 			adam_.Connect(m_szIP, ProtocolType.Tcp, m_iPort);
-
-			bool b_power_correct = false;
-
-			bool B_CONNECT_TO_MODULE;
-			B_CONNECT_TO_MODULE = adam_.Connect(m_szIP, ProtocolType.Tcp, m_iPort);
-			// Up to three more attempts after the first, four in all, with no pause between them.
-			for (int i = 3; !B_CONNECT_TO_MODULE && i > 0; i--)
-				B_CONNECT_TO_MODULE = adam_.Connect(m_szIP, ProtocolType.Tcp, m_iPort); 
-
-			if (B_CONNECT_TO_MODULE)
+			// An abort from Power_Change_Timer_Tick or Disconnect still closes this socket.
+			try
 			{
-				int i_power_down_address = 19;
-				int i_power_address = 10;
-				int i_counter = 0;
-				bool[] x = new bool[1];
 
-				// Coil 19 is written with the requested state itself: true to power up, false to
-				// power down.
-				if (b_power_on)
-					adam_.Modbus().ForceSingleCoil(i_power_down_address, true);
-				else
-					adam_.Modbus().ForceSingleCoil(i_power_down_address, false);
-		
-				// Polls coil 10 once a second for up to 30 s (30 × 1000 ms) until it matches the
-				// requested state. A failed read drops and reopens the socket, and polling goes
-				// on. Power_Change_Timer aborts the thread at 40 s if this loop has not ended.
-				while (i_counter < 30000 && !b_power_correct)
+				bool b_power_correct = false;
+
+				bool B_CONNECT_TO_MODULE;
+				B_CONNECT_TO_MODULE = adam_.Connect(m_szIP, ProtocolType.Tcp, m_iPort);
+				// Up to three more attempts after the first, four in all, with no pause between them.
+				for (int i = 3; !B_CONNECT_TO_MODULE && i > 0; i--)
+					B_CONNECT_TO_MODULE = adam_.Connect(m_szIP, ProtocolType.Tcp, m_iPort); 
+
+				if (B_CONNECT_TO_MODULE)
 				{
-					Thread.Sleep(1000);
-					i_counter += 1000;
-					if (adam_.Modbus().ReadCoilStatus(i_power_address, 1, out x))
+					int i_power_down_address = 19;
+					int i_power_address = 10;
+					int i_counter = 0;
+					bool[] x = new bool[1];
+
+					// Coil 19 is written with the requested state itself: true to power up, false to
+					// power down.
+					if (b_power_on)
+						adam_.Modbus().ForceSingleCoil(i_power_down_address, true);
+					else
+						adam_.Modbus().ForceSingleCoil(i_power_down_address, false);
+		
+					// Polls coil 10 once a second for up to 30 s (30 × 1000 ms) until it matches the
+					// requested state. A failed read drops and reopens the socket, and polling goes
+					// on. Power_Change_Timer aborts the thread at 40 s if this loop has not ended.
+					while (i_counter < 30000 && !b_power_correct)
 					{
-						if (x[0] == b_power_on)
-							b_power_correct = true;
+						Thread.Sleep(1000);
+						i_counter += 1000;
+						if (adam_.Modbus().ReadCoilStatus(i_power_address, 1, out x))
+						{
+							if (x[0] == b_power_on)
+								b_power_correct = true;
+						}
+						else
+						{
+							adam_.Disconnect();
+							adam_.Connect(m_szIP, ProtocolType.Tcp, m_iPort);
+						}
+					} //end while
+				}//end if B_CONNECT_TO_MODULE
+
+				// A connection that never opened counts as a failure too, and the message names the
+				// requested direction.
+				if (!b_power_correct || !B_CONNECT_TO_MODULE)
+				{
+					if (b_power_on)
+					{
+						S_POWER_ERROR = "Power UP Failed!";
+						B_POWER_ERROR = true;
 					}
 					else
 					{
-						adam_.Disconnect();
-						adam_.Connect(m_szIP, ProtocolType.Tcp, m_iPort);
+						S_POWER_ERROR = "Power Down Failed!";
+						B_POWER_ERROR = true;
 					}
-				} //end while
-			}//end if B_CONNECT_TO_MODULE
-
-			// A connection that never opened counts as a failure too, and the message names the
-			// requested direction.
-			if (!b_power_correct || !B_CONNECT_TO_MODULE)
-			{
-				if (b_power_on)
-				{
-					S_POWER_ERROR = "Power UP Failed!";
-					B_POWER_ERROR = true;
 				}
 				else
-				{
-					S_POWER_ERROR = "Power Down Failed!";
-					B_POWER_ERROR = true;
-				}
+					B_POWER_ERROR = false;
 			}
-			else
-				B_POWER_ERROR = false;
-
-			adam_.Disconnect();
+			finally
+			{
+				adam_.Disconnect();
+			}//end try
 		}//end Power_Change
 
 		//------------------------------------------------------------

@@ -1431,10 +1431,14 @@ namespace SE_MON145_IP_Config
 		private void Power_Change_Timer_Tick(object sender, EventArgs e)
 		{
 			// Stops itself so it fires once per power change. An abort here also counts as a power
-			// error.
+			// error, with the thread's own message for the requested direction.
 			Power_Change_Timer.Enabled = false;
 			if (power_Thread != null && power_Thread.IsAlive)
 				power_Thread.Abort();
+			if (b_power_on)
+				S_POWER_ERROR = "Power UP Failed!";
+			else
+				S_POWER_ERROR = "Power Down Failed!";
 			B_POWER_ERROR = true;
 		}//end Power_Change_Timer_Tick
 

@@ -1489,7 +1489,7 @@ namespace SE_MON145_IP_Config
 			this.se_145_RB = new System.Windows.Forms.RadioButton();
 			this.computer_IP_L = new System.Windows.Forms.Label();
 			this.current_IP_L = new System.Windows.Forms.Label();
-			this.button2 = new System.Windows.Forms.Button();
+			this.Cancel_B = new System.Windows.Forms.Button();
 			this.desc_L = new System.Windows.Forms.Label();
 			this.change_description_E = new System.Windows.Forms.TextBox();
 			this.Change_B = new System.Windows.Forms.Button();
@@ -1654,7 +1654,7 @@ namespace SE_MON145_IP_Config
 			this.Change_P.Controls.Add(this.se_145_RB);
 			this.Change_P.Controls.Add(this.computer_IP_L);
 			this.Change_P.Controls.Add(this.current_IP_L);
-			this.Change_P.Controls.Add(this.button2);
+			this.Change_P.Controls.Add(this.Cancel_B);
 			this.Change_P.Controls.Add(this.desc_L);
 			this.Change_P.Controls.Add(this.change_description_E);
 			this.Change_P.Controls.Add(this.Change_B);
@@ -1734,17 +1734,17 @@ namespace SE_MON145_IP_Config
 			this.current_IP_L.Text = "Selected IP : xxx.xxx.xxx.xxx";
 			this.current_IP_L.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			// 
-			// button2
+			// Cancel_B
 			// 
-			this.button2.AutoSize = true;
-			this.button2.Location = new System.Drawing.Point(281, 201);
-			this.button2.Margin = new System.Windows.Forms.Padding(2, 4, 2, 4);
-			this.button2.Name = "button2";
-			this.button2.Size = new System.Drawing.Size(74, 23);
-			this.button2.TabIndex = 15;
-			this.button2.Text = "Cancel";
-			this.button2.UseVisualStyleBackColor = true;
-			this.button2.Click += new System.EventHandler(this.Cancel_B_Click);
+			this.Cancel_B.AutoSize = true;
+			this.Cancel_B.Location = new System.Drawing.Point(281, 201);
+			this.Cancel_B.Margin = new System.Windows.Forms.Padding(2, 4, 2, 4);
+			this.Cancel_B.Name = "Cancel_B";
+			this.Cancel_B.Size = new System.Drawing.Size(74, 23);
+			this.Cancel_B.TabIndex = 15;
+			this.Cancel_B.Text = "Cancel";
+			this.Cancel_B.UseVisualStyleBackColor = true;
+			this.Cancel_B.Click += new System.EventHandler(this.Cancel_B_Click);
 			// 
 			// desc_L
 			// 
@@ -2698,7 +2698,7 @@ namespace SE_MON145_IP_Config
 		private System.Windows.Forms.TextBox sm0;
 		private System.Windows.Forms.Label desc_L;
 		private System.Windows.Forms.TextBox change_description_E;
-		private System.Windows.Forms.Button button2;
+		private System.Windows.Forms.Button Cancel_B;
 		private System.Windows.Forms.Label current_IP_L;
 		private System.Windows.Forms.Button Edit_B;
 		private System.Windows.Forms.Label Status_L;

@@ -43,7 +43,7 @@ namespace SE_MON145_IP_Config.Tests
 				Assert.Equal("255.0.0.0", Box("sm"));
 				Assert.Equal(row == 0 ? "127.0.0.1" : "127.0.0.9", Box("g"));
 				Assert.Equal("Stand-in unit " + (row + 1), Text("change_description_E"));
-				Click("button2");
+				Click("Cancel_B");
 				Assert.True(Find<Panel>("Scan_P").Visible);
 				Assert.False(Find<Panel>("Change_P").Visible);
 			}

@@ -572,8 +572,8 @@ namespace SE_MON145_IP_Config
 				e.Handled = true;
 				if (b_new_box)
 					return;
-				Control go_go_gadget_arms = (Control)sender;
-				go_go_gadget_arms.Parent.SelectNextControl(go_go_gadget_arms, true, true, true, true);
+				Control box = (Control)sender;
+				box.Parent.SelectNextControl(box, true, true, true, true);
 				return;
 			}
 
@@ -604,8 +604,8 @@ namespace SE_MON145_IP_Config
 					e.Handled = true;
 					if (int.Parse(((TextBox)sender).Text) > 255)
 						((TextBox)sender).Text = "255";
-					Control go_go_gadget_arms = (Control)sender;
-					go_go_gadget_arms.Parent.SelectNextControl(go_go_gadget_arms, true, true, true, true);
+					Control box = (Control)sender;
+					box.Parent.SelectNextControl(box, true, true, true, true);
 				}//end if
 
 				b_number_entered = false;

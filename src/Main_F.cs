@@ -557,13 +557,13 @@ namespace SE_MON145_IP_Config
 		{
 			b_new_box = true;
 
-		}//end ip_Enter
+		}//end ip0_Enter
 		
 		/// <summary>
 		/// Only digits and backspace (8) get through. '.' moves to the next box, except straight
 		/// after entering a box, so typing "192." after a three-digit jump does not skip a field.
 		/// </summary>
-		private void textBox1_KeyPress(object sender, KeyPressEventArgs e)
+		private void ip0_KeyPress(object sender, KeyPressEventArgs e)
 		{
 			// Allow only digits and period
 
@@ -595,7 +595,7 @@ namespace SE_MON145_IP_Config
 		/// Once a digit brings the box to three characters, focus moves on. Values above 255 are
 		/// clamped; for example "300" becomes "255".
 		/// </summary>
-		private void textBox1_KeyUp(object sender, KeyEventArgs e)
+		private void ip0_KeyUp(object sender, KeyEventArgs e)
 		{
 			if (b_number_entered)
 			{
@@ -1065,7 +1065,7 @@ namespace SE_MON145_IP_Config
 			}
 			b.Value = x;
 			return b;
-		}//end Evaluate_TripRelay_Bit
+		}//end Evaluate_Relay_Bit
 
 		#endregion
 
@@ -1814,8 +1814,8 @@ namespace SE_MON145_IP_Config
 			this.g3.Name = "g3";
 			this.g3.Size = new System.Drawing.Size(51, 20);
 			this.g3.TabIndex = 12;
-			this.g3.KeyUp += new System.Windows.Forms.KeyEventHandler(this.textBox1_KeyUp);
-			this.g3.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBox1_KeyPress);
+			this.g3.KeyUp += new System.Windows.Forms.KeyEventHandler(this.ip0_KeyUp);
+			this.g3.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.ip0_KeyPress);
 			this.g3.Enter += new System.EventHandler(this.ip0_Enter);
 			// 
 			// g2
@@ -1825,8 +1825,8 @@ namespace SE_MON145_IP_Config
 			this.g2.Name = "g2";
 			this.g2.Size = new System.Drawing.Size(51, 20);
 			this.g2.TabIndex = 11;
-			this.g2.KeyUp += new System.Windows.Forms.KeyEventHandler(this.textBox1_KeyUp);
-			this.g2.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBox1_KeyPress);
+			this.g2.KeyUp += new System.Windows.Forms.KeyEventHandler(this.ip0_KeyUp);
+			this.g2.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.ip0_KeyPress);
 			this.g2.Enter += new System.EventHandler(this.ip0_Enter);
 			// 
 			// g1
@@ -1836,8 +1836,8 @@ namespace SE_MON145_IP_Config
 			this.g1.Name = "g1";
 			this.g1.Size = new System.Drawing.Size(51, 20);
 			this.g1.TabIndex = 10;
-			this.g1.KeyUp += new System.Windows.Forms.KeyEventHandler(this.textBox1_KeyUp);
-			this.g1.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBox1_KeyPress);
+			this.g1.KeyUp += new System.Windows.Forms.KeyEventHandler(this.ip0_KeyUp);
+			this.g1.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.ip0_KeyPress);
 			this.g1.Enter += new System.EventHandler(this.ip0_Enter);
 			// 
 			// g0
@@ -1847,8 +1847,8 @@ namespace SE_MON145_IP_Config
 			this.g0.Name = "g0";
 			this.g0.Size = new System.Drawing.Size(51, 20);
 			this.g0.TabIndex = 9;
-			this.g0.KeyUp += new System.Windows.Forms.KeyEventHandler(this.textBox1_KeyUp);
-			this.g0.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBox1_KeyPress);
+			this.g0.KeyUp += new System.Windows.Forms.KeyEventHandler(this.ip0_KeyUp);
+			this.g0.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.ip0_KeyPress);
 			this.g0.Enter += new System.EventHandler(this.ip0_Enter);
 			// 
 			// sm3
@@ -1858,8 +1858,8 @@ namespace SE_MON145_IP_Config
 			this.sm3.Name = "sm3";
 			this.sm3.Size = new System.Drawing.Size(51, 20);
 			this.sm3.TabIndex = 8;
-			this.sm3.KeyUp += new System.Windows.Forms.KeyEventHandler(this.textBox1_KeyUp);
-			this.sm3.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBox1_KeyPress);
+			this.sm3.KeyUp += new System.Windows.Forms.KeyEventHandler(this.ip0_KeyUp);
+			this.sm3.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.ip0_KeyPress);
 			this.sm3.Enter += new System.EventHandler(this.ip0_Enter);
 			// 
 			// sm2
@@ -1869,8 +1869,8 @@ namespace SE_MON145_IP_Config
 			this.sm2.Name = "sm2";
 			this.sm2.Size = new System.Drawing.Size(51, 20);
 			this.sm2.TabIndex = 7;
-			this.sm2.KeyUp += new System.Windows.Forms.KeyEventHandler(this.textBox1_KeyUp);
-			this.sm2.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBox1_KeyPress);
+			this.sm2.KeyUp += new System.Windows.Forms.KeyEventHandler(this.ip0_KeyUp);
+			this.sm2.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.ip0_KeyPress);
 			this.sm2.Enter += new System.EventHandler(this.ip0_Enter);
 			// 
 			// sm1
@@ -1880,8 +1880,8 @@ namespace SE_MON145_IP_Config
 			this.sm1.Name = "sm1";
 			this.sm1.Size = new System.Drawing.Size(51, 20);
 			this.sm1.TabIndex = 6;
-			this.sm1.KeyUp += new System.Windows.Forms.KeyEventHandler(this.textBox1_KeyUp);
-			this.sm1.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBox1_KeyPress);
+			this.sm1.KeyUp += new System.Windows.Forms.KeyEventHandler(this.ip0_KeyUp);
+			this.sm1.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.ip0_KeyPress);
 			this.sm1.Enter += new System.EventHandler(this.ip0_Enter);
 			// 
 			// sm0
@@ -1891,8 +1891,8 @@ namespace SE_MON145_IP_Config
 			this.sm0.Name = "sm0";
 			this.sm0.Size = new System.Drawing.Size(51, 20);
 			this.sm0.TabIndex = 5;
-			this.sm0.KeyUp += new System.Windows.Forms.KeyEventHandler(this.textBox1_KeyUp);
-			this.sm0.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBox1_KeyPress);
+			this.sm0.KeyUp += new System.Windows.Forms.KeyEventHandler(this.ip0_KeyUp);
+			this.sm0.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.ip0_KeyPress);
 			this.sm0.Enter += new System.EventHandler(this.ip0_Enter);
 			// 
 			// ip3
@@ -1902,8 +1902,8 @@ namespace SE_MON145_IP_Config
 			this.ip3.Name = "ip3";
 			this.ip3.Size = new System.Drawing.Size(51, 20);
 			this.ip3.TabIndex = 4;
-			this.ip3.KeyUp += new System.Windows.Forms.KeyEventHandler(this.textBox1_KeyUp);
-			this.ip3.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBox1_KeyPress);
+			this.ip3.KeyUp += new System.Windows.Forms.KeyEventHandler(this.ip0_KeyUp);
+			this.ip3.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.ip0_KeyPress);
 			this.ip3.Enter += new System.EventHandler(this.ip0_Enter);
 			// 
 			// ip2
@@ -1913,8 +1913,8 @@ namespace SE_MON145_IP_Config
 			this.ip2.Name = "ip2";
 			this.ip2.Size = new System.Drawing.Size(51, 20);
 			this.ip2.TabIndex = 3;
-			this.ip2.KeyUp += new System.Windows.Forms.KeyEventHandler(this.textBox1_KeyUp);
-			this.ip2.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBox1_KeyPress);
+			this.ip2.KeyUp += new System.Windows.Forms.KeyEventHandler(this.ip0_KeyUp);
+			this.ip2.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.ip0_KeyPress);
 			this.ip2.Enter += new System.EventHandler(this.ip0_Enter);
 			// 
 			// ip1
@@ -1924,8 +1924,8 @@ namespace SE_MON145_IP_Config
 			this.ip1.Name = "ip1";
 			this.ip1.Size = new System.Drawing.Size(51, 20);
 			this.ip1.TabIndex = 2;
-			this.ip1.KeyUp += new System.Windows.Forms.KeyEventHandler(this.textBox1_KeyUp);
-			this.ip1.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBox1_KeyPress);
+			this.ip1.KeyUp += new System.Windows.Forms.KeyEventHandler(this.ip0_KeyUp);
+			this.ip1.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.ip0_KeyPress);
 			this.ip1.Enter += new System.EventHandler(this.ip0_Enter);
 			// 
 			// ip0
@@ -1935,8 +1935,8 @@ namespace SE_MON145_IP_Config
 			this.ip0.Name = "ip0";
 			this.ip0.Size = new System.Drawing.Size(51, 20);
 			this.ip0.TabIndex = 1;
-			this.ip0.KeyUp += new System.Windows.Forms.KeyEventHandler(this.textBox1_KeyUp);
-			this.ip0.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBox1_KeyPress);
+			this.ip0.KeyUp += new System.Windows.Forms.KeyEventHandler(this.ip0_KeyUp);
+			this.ip0.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.ip0_KeyPress);
 			this.ip0.Enter += new System.EventHandler(this.ip0_Enter);
 			// 
 			// Edit_B

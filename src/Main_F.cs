@@ -827,7 +827,7 @@ namespace SE_MON145_IP_Config
 			// Reads 12 coils starting at address 1. x[0..2] are channel A's GC, GF and trip relay,
 			// x[3..5] are channel B's and x[6..8] are channel C's. x[9] is the power state and
 			// x[11] decides whether the power panel shows. x[10] is read but not used.
-			bool yTF = adamModbus.Modbus().ReadCoilStatus(1, 12, out x);
+			bool b_read_ok = adamModbus.Modbus().ReadCoilStatus(1, 12, out x);
 			// if its your test system dont do all the retries because we just want to see what the error code was
 
 			int rCount;
@@ -839,12 +839,12 @@ namespace SE_MON145_IP_Config
 			// Retries come straight after a failure with no pause. I_RETRY_COUNT of 2 gives up to
 			// three reads per tick, each bounded by the 1000 ms socket timeouts. The test build
 			// uses 0 retries, so a single failed read shows at once.
-			while (!yTF && rCount > 0)
+			while (!b_read_ok && rCount > 0)
 			{
-				yTF = adamModbus.Modbus().ReadCoilStatus(1, 12, out x);
+				b_read_ok = adamModbus.Modbus().ReadCoilStatus(1, 12, out x);
 				rCount--;
 
-				if ((!yTF) && B_TEST_SYSTEM)
+				if ((!b_read_ok) && B_TEST_SYSTEM)
 				{
 					retry_L.Visible = true;
 					retry_L.Text = "Retry Count: " + rCount;
@@ -854,7 +854,7 @@ namespace SE_MON145_IP_Config
 					retry_L.Visible = false;
 			}
 
-			if (yTF)
+			if (b_read_ok)
 			{
 				i_fail_row_count = 0;
 				i_success_count++;

@@ -275,7 +275,7 @@ namespace SE_MON145_IP_Config
 
 				if (B_CONNECT_TO_MODULE)
 				{
-					int i_power_down_address = 19;
+					int i_power_command_address = 19;
 					int i_power_address = 10;
 					int i_counter = 0;
 					bool[] x = new bool[1];
@@ -283,9 +283,9 @@ namespace SE_MON145_IP_Config
 					// Coil 19 is written with the requested state itself: true to power up, false to
 					// power down.
 					if (b_power_on)
-						adam_.Modbus().ForceSingleCoil(i_power_down_address, true);
+						adam_.Modbus().ForceSingleCoil(i_power_command_address, true);
 					else
-						adam_.Modbus().ForceSingleCoil(i_power_down_address, false);
+						adam_.Modbus().ForceSingleCoil(i_power_command_address, false);
 		
 					// Polls coil 10 once a second for up to 30 s (30 × 1000 ms) until it matches the
 					// requested state. A failed read drops and reopens the socket, and polling goes

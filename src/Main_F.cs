@@ -310,18 +310,7 @@ namespace SE_MON145_IP_Config
 				// A connection that never opened counts as a failure too, and the message names the
 				// requested direction.
 				if (!b_power_correct || !B_CONNECT_TO_MODULE)
-				{
-					if (b_power_on)
-					{
-						S_POWER_ERROR = "Power UP Failed!";
-						B_POWER_ERROR = true;
-					}
-					else
-					{
-						S_POWER_ERROR = "Power Down Failed!";
-						B_POWER_ERROR = true;
-					}
-				}
+					Power_Failed();
 				else
 					B_POWER_ERROR = false;
 			}
@@ -330,6 +319,19 @@ namespace SE_MON145_IP_Config
 				adam_.Disconnect();
 			}//end try
 		}//end Power_Change
+
+		/// <summary>
+		/// Sets B_POWER_ERROR with the message for the direction that b_power_on requests. Both
+		/// Power_Change and the abort in Power_Change_Timer_Tick report a failure through it.
+		/// </summary>
+		static void Power_Failed()
+		{
+			if (b_power_on)
+				S_POWER_ERROR = "Power UP Failed!";
+			else
+				S_POWER_ERROR = "Power Down Failed!";
+			B_POWER_ERROR = true;
+		}//end Power_Failed
 
 		//------------------------------------------------------------
 		private void Resize_Scan_Panel(int margin)
@@ -1435,11 +1437,7 @@ namespace SE_MON145_IP_Config
 			Power_Change_Timer.Enabled = false;
 			if (power_Thread != null && power_Thread.IsAlive)
 				power_Thread.Abort();
-			if (b_power_on)
-				S_POWER_ERROR = "Power UP Failed!";
-			else
-				S_POWER_ERROR = "Power Down Failed!";
-			B_POWER_ERROR = true;
+			Power_Failed();
 		}//end Power_Change_Timer_Tick
 
 		private void se_145_RB_CheckedChanged(object sender, EventArgs e)
